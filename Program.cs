@@ -9,7 +9,7 @@ public static class Program {
 		UnityEngine.Object.Instantiate(balls, new Vector3(0, 5, 0), Quaternion.identity).name = "Balls";
 		while ((Input.keys = Console.ReadLine()) != null) {
 			GameObject.PlayFrame();
-			Console.WriteLine(string.Join(", ", GameObject.inPlay.Select(playing => playing.name + " " + playing.transform.position.x + " " + playing.transform.position.y)));
+			Console.WriteLine(string.Join(", ", GameObject.inPlay.Select(playing => $"{playing.name} {playing.transform.position.x} {playing.transform.position.y}")));
 		}
 	}
 }

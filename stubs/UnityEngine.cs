@@ -3,9 +3,9 @@ namespace UnityEngine;
 
 public record struct Vector2(float x, float y);
 public record struct Vector3(float x, float y, float z) {
-	public static Vector3 operator +(Vector3 a, Vector3 b) => new(a.x + b.x, a.y + b.y, a.z + b.z);
-	public static Vector3 operator -(Vector3 a, Vector3 b) => new(a.x - b.x, a.y - b.y, a.z - b.z);
-	public static implicit operator Vector3(Vector2 v) => new(v.x, v.y, 0);
+	public static Vector3 operator +(Vector3 left, Vector3 right) => new(left.x + right.x, left.y + right.y, left.z + right.z);
+	public static Vector3 operator -(Vector3 left, Vector3 right) => new(left.x - right.x, left.y - right.y, left.z - right.z);
+	public static implicit operator Vector3(Vector2 vector) => new(vector.x, vector.y, 0);
 }
 public struct Quaternion {
 	public static Quaternion identity;
@@ -59,7 +59,7 @@ public class GameObject {
 			playing.SendMessage("Update");
 			foreach (Collider2D collider in inPlay.ToArray().SelectMany(other => other.components.OfType<Collider2D>())) {
 				Vector3 apart = playing.transform.position - collider.transform.position;
-				if (collider.gameObject != playing && Math.Abs(apart.x) < 1 && Math.Abs(apart.y) < 1) playing.SendMessage("OnTriggerEnter2D", collider);
+				if (Math.Abs(apart.x) < 1 && Math.Abs(apart.y) < 1) playing.SendMessage("OnTriggerEnter2D", collider);
 			}
 		}
 		inPlay.RemoveAll(playing => playing.destroyTime <= Time.time);
