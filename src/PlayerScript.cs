@@ -9,14 +9,14 @@ public class PlayerScript : UnityEngine.MonoBehaviour {
 	}
 	public virtual void Update() {
 		// GetAxisRaw gives -1, 0 or 1, so the cast loses nothing.
-		direction = (int)(UnityEngine.Input.GetAxisRaw("Horizontal"));
+		direction = (int)UnityEngine.Input.GetAxisRaw("Horizontal");
 		//движение
-		this.transform.Translate((UnityEngine.Vector2)(new UnityEngine.Vector2(direction * speed, 0)));
+		this.transform.Translate(new UnityEngine.Vector2(direction * speed, 0));
 		Shoot();
 	}
 	public virtual void Shoot() {
 		// A shot fires on button release, half a unit above the player.
-		if (UnityEngine.Input.GetButtonUp("Fire1")) UnityEngine.Object.Instantiate(bullet, this.transform.position + (UnityEngine.Vector3)(new UnityEngine.Vector2(0, 0.5f)), UnityEngine.Quaternion.identity);
+		if (UnityEngine.Input.GetButtonUp("Fire1")) UnityEngine.Object.Instantiate(bullet, this.transform.position + new UnityEngine.Vector3(0, 0.5f, 0), UnityEngine.Quaternion.identity);
 	}
 	public virtual void Main() {
 	}
