@@ -1,7 +1,5 @@
 [System.Serializable]
 public class BallScript : UnityEngine.MonoBehaviour {
-	public BallScript() {
-	}
 	public virtual void Start() {
 		float track = UnityEngine.Random.value * 5;
 		
